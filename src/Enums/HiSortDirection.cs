@@ -1,0 +1,6 @@
+namespace LanbeZa.UI.Core.Enums;
+
+/// <summary>
+/// Defines the HiSortDirection type.
+/// </summary>
+public enum HiSortDirection { Ascending, Descending }
