@@ -4,7 +4,7 @@ using LanbeZa.UI.Core.Enums;
 
 /// <summary>
 /// Petición inmutable de diálogo. Crear-y-mostrar: construir un request nuevo e invocar
-/// <c>ShowDialogAsync</c> de nuevo (nunca mutarlo ni reutilizar un <see cref="Id"/> ya finalizado).
+/// <c>ShowAsync</c> de nuevo (nunca mutarlo ni reutilizar un <see cref="Id"/> ya finalizado).
 /// </summary>
 public sealed record DialogRequest
 {

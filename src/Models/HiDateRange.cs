@@ -24,7 +24,7 @@ public sealed record HiDateRange :
             // Both member names are reported so the error attaches to each field.
             yield return new ValidationResult(
                 errorMessage: new HiLocalizationService().GetText(
-                    ResourceKey: "InvalidValue"
+                    key: "InvalidValue"
                 ),
                 memberNames: [
                     nameof(Start),

@@ -12,11 +12,11 @@ public sealed class HiSignInSubmission
 
    public bool RememberMe { get; init; }
 
-   public HiSignInStep Step { get; init; } = HiSignInStep.Email;
+   public HiSignInStep Step { get; init; } = HiSignInStep.Credentials;
 
    /// <summary>
    /// Secrets are set only here and can later only be blanked by ClearCredentials. Step defaults to
-   /// Email.
+   /// Credentials.
    /// </summary>
    public HiSignInSubmission( string password, string totpCode )
    {

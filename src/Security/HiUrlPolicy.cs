@@ -33,7 +33,8 @@ public static class HiUrlPolicy
             // while "docs/a:b" passes.
             return !beforePath.Contains(':');
         }
-        return String.IsNullOrEmpty(uri.UserInfo)
+        // A mailto address keeps its mailbox in UserInfo; only other schemes refuse user info.
+        return (String.IsNullOrEmpty(uri.UserInfo) || uri.Scheme == Uri.UriSchemeMailto)
             && (allowContact ? _linkSchemes.Contains(uri.Scheme, StringComparer.OrdinalIgnoreCase)
                 : uri.Scheme is "https" or "http");
     }

@@ -56,7 +56,7 @@ public sealed class HiToastService : IHiToastService
             else
             {
                 _queue.Add(message);
-                if (message.Severity is HiSeverity.Success or HiSeverity.Info)
+                if (message.Severity is HiSeverity.Success or HiSeverity.Information)
                     _remaining[message.Id] = message.Duration is { } duration && duration > TimeSpan.Zero ? duration : DEFAULT_DURATION;
             }
         }
