@@ -17,8 +17,8 @@ public sealed class HiToastService : IHiToastService
     private readonly Object _gate = new();
     private readonly List<ToastMessage> _queue = [];
     /// <summary>
-    /// Countdowns exist only for Success and Info toasts; other severities never expire here and
-    /// stay until Dismiss or Clear.
+    /// Countdowns exist only for Success and Information toasts; other severities never expire here
+    /// and stay until Dismiss or Clear.
     /// </summary>
     private readonly Dictionary<String, TimeSpan> _remaining = [];
     private readonly HashSet<String> _paused = [];
